@@ -151,7 +151,7 @@ namespace UOAI
 				return m_Gump.Text;
 			}
 		}
-		private GumpList SubGumps
+		public GumpList SubGumps
 		{
 			get
 			{
@@ -162,7 +162,7 @@ namespace UOAI
 				return m_SubGumps;
 			}
 		}
-		private GumpElementList GumpElements
+		public GumpElementList GumpElements
 		{
 			get
 			{
