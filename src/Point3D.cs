@@ -85,12 +85,12 @@ namespace UOAI
 
 		public int CompareTo( Object other )
 		{
-			// A null argument returns -1, placing this point before it, and any other type throws
+			// A null argument returns 1, placing this point after it, and any other type throws
 			// ArgumentException.
 			if( other is Point3D )
 				return CompareTo( (Point3D)other );
 			else if( other == null )
-				return -1;
+				return 1;
 			else
 				throw new ArgumentException();
 		}

@@ -30,8 +30,14 @@ namespace UOAI
 			// CreateInstance call below throws.
 			Type comtype = Type.GetTypeFromProgID("UOAI.UOAI");
 			COMInterfaces.IUOAI InstanceOfCOMobject = (COMInterfaces.IUOAI)Activator.CreateInstance(comtype);
-			m_IntValue = InstanceOfCOMobject.Euo2Int(value);
-			System.Runtime.InteropServices.Marshal.ReleaseComObject(InstanceOfCOMobject);
+			try
+			{
+				m_IntValue = InstanceOfCOMobject.Euo2Int(value);
+			}
+			finally
+			{
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(InstanceOfCOMobject);
+			}
 		}
 
 		public int Value
@@ -68,12 +74,12 @@ namespace UOAI
 
 		public int CompareTo( Object other )
 		{
-			// A null argument places this value first by returning -1, and any object that is not
-			// a Serial throws.
+			// Every value sorts after null, so a null argument returns 1, and any object that is
+			// not a Serial throws.
 			if( other is Serial )
 				return CompareTo( (Serial)other );
 			else if( other == null )
-				return -1;
+				return 1;
 			else
 				throw new ArgumentException();
 		}
@@ -143,9 +149,14 @@ namespace UOAI
 		{
 			Type comtype = Type.GetTypeFromProgID("UOAI.UOAI");
 			COMInterfaces.IUOAI InstanceOfCOMobject = (COMInterfaces.IUOAI)Activator.CreateInstance(comtype);
-			Serial a = new Serial( InstanceOfCOMobject.Euo2Int(s) );
-			System.Runtime.InteropServices.Marshal.ReleaseComObject(InstanceOfCOMobject);
-			return a;
+			try
+			{
+				return new Serial( InstanceOfCOMobject.Euo2Int(s) );
+			}
+			finally
+			{
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(InstanceOfCOMobject);
+			}
 		}
 	}
 }

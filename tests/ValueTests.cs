@@ -21,7 +21,7 @@ namespace UOAI.Tests
 			Assert.True(new Point3D(1, 3, 0).CompareTo(new Point3D(1, 2, 9)) > 0);
 			Assert.True(new Point3D(1, 2, 3).CompareTo(new Point3D(1, 2, 4)) < 0);
 			Assert.Equal(0, new Point3D(1, 2, 3).CompareTo((object)new Point3D(1, 2, 3)));
-			Assert.Equal(-1, Point3D.Zero.CompareTo(null));
+			Assert.Equal(1, Point3D.Zero.CompareTo(null));
 			Assert.Throws<ArgumentException>(() => Point3D.Zero.CompareTo("0"));
 		}
 
@@ -38,7 +38,7 @@ namespace UOAI.Tests
 
 			Assert.True(lastMobile < firstItem && firstItem >= lastMobile && lastMobile != firstItem);
 			Assert.True(Serial.MinusOne.CompareTo((object)Serial.Zero) < 0);
-			Assert.Equal(-1, firstItem.CompareTo((object)null));
+			Assert.Equal(1, firstItem.CompareTo((object)null));
 			Assert.Throws<ArgumentException>(() => firstItem.CompareTo((object)0x40000000));
 		}
 	}

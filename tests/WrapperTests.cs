@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.InteropServices;
 using StandIn;
 using UOAI;
 using Xunit;
@@ -122,6 +123,17 @@ namespace UOAI.Tests
 
 			Assert.Empty(new Client(new UOClient { Items = new UOItemList() }).Items);
 			Assert.Empty(OpenGump(new UOGump { Elements = new UOGumpElementList() }, out client).GumpElements);
+		}
+
+		[Fact]
+		public void EveryComInterfaceMemberHasItsOwnDispId()
+		{
+			// Late-bound callers reach a member only through its DispId, so no two may share one.
+			foreach (Type type in typeof(Client).Assembly.GetTypes().Where(t => t.IsInterface && t.Namespace == "UOAI.COMInterfaces"))
+			{
+				int[] ids = type.GetMembers().Select(m => m.GetCustomAttributes(typeof(DispIdAttribute), false).Cast<DispIdAttribute>().FirstOrDefault()).Where(d => d != null).Select(d => d.Value).ToArray();
+				Assert.True(ids.Length == ids.Distinct().Count(), type.Name);
+			}
 		}
 	}
 }

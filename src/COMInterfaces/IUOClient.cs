@@ -80,9 +80,8 @@ namespace UOAI.COMInterfaces {
 		#endregion // ShowMessage
 		#region Modifiable Properties
 		/// <summary>
-		/// The get methods from here to getTargetting each reuse the DispId of the matching set
-		/// method below (11 to 22), so a late-bound caller reaches each get/set pair through one
-		/// number and the two lists must be renumbered together.
+		/// The get methods from here to getTargetting take DispIds 11 to 22 and the matching set
+		/// methods below take 32 to 43, so a late-bound caller reaches each method by its own number.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.I4)]
 		[DispId(11)]
@@ -124,29 +123,29 @@ namespace UOAI.COMInterfaces {
 		/// Each setter takes the same 32-bit or VARIANT_BOOL type its getter returns, so a value
 		/// read with a getter such as getLastTargetX can be written back unchanged.
 		/// </summary>
-		[DispId(11)]
+		[DispId(32)]
 		void setLastSkill([MarshalAs(UnmanagedType.I4)] int par);
-		[DispId(12)]
+		[DispId(33)]
 		void setLastSpell([MarshalAs(UnmanagedType.I4)] int par);
-		[DispId(13)]
+		[DispId(34)]
 		void setLastObjectID([MarshalAs(UnmanagedType.I4)] int par);
-		[DispId(14)]
+		[DispId(35)]
 		void setLastObjectType([MarshalAs(UnmanagedType.I4)] int par);
-		[DispId(15)]
+		[DispId(36)]
 		void setLastTargetID([MarshalAs(UnmanagedType.I4)] int par);
-		[DispId(16)]
+		[DispId(37)]
 		void setLastTargetKind([MarshalAs(UnmanagedType.I4)] int par);
-		[DispId(17)]
+		[DispId(38)]
 		void setLastTargetX([MarshalAs(UnmanagedType.I4)] int par);
-		[DispId(18)]
+		[DispId(39)]
 		void setLastTargetY([MarshalAs(UnmanagedType.I4)] int par);
-		[DispId(19)]
+		[DispId(40)]
 		void setLastTargetZ([MarshalAs(UnmanagedType.I4)] int par);
-		[DispId(20)]
+		[DispId(41)]
 		void setLastTargetTile([MarshalAs(UnmanagedType.I4)] int par);
-		[DispId(21)]
+		[DispId(42)]
 		void setAlwaysRun([MarshalAs(UnmanagedType.VariantBool)] bool par);
-		[DispId(22)]
+		[DispId(43)]
 		void setTargetting([MarshalAs(UnmanagedType.VariantBool)] bool par);
 		#endregion // Modifiable Properties
 		#region Create...
@@ -193,13 +192,13 @@ namespace UOAI.COMInterfaces {
 		[return: MarshalAs(UnmanagedType.VariantBool)]
 		bool IsPacketFiltered([MarshalAs(UnmanagedType.I4)] int packetnumber);
 		/// <summary>
-		/// getReceiveFilteredPackets and setReceiveFilteredPackets share DispId 31 as a get/set
-		/// pair, like the last-value accessors above.
+		/// getReceiveFilteredPackets takes DispId 31 and setReceiveFilteredPackets 44, each its own
+		/// number like the last-value methods above.
 		/// </summary>
 		[DispId(31)]
 		[return: MarshalAs(UnmanagedType.VariantBool)]
 		bool getReceiveFilteredPackets();
-		[DispId(31)]
+		[DispId(44)]
         void setReceiveFilteredPackets([MarshalAs(UnmanagedType.VariantBool)] bool bVal);
 		#endregion // SendPacketTo...
 	}
